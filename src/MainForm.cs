@@ -1263,8 +1263,8 @@ namespace WindowsFormsApplication1
         private void tbxCurrent_MouseHover(object sender, EventArgs e)
         {
             toolTip.Show("Available 3 phase bolted fault current for the range of\r" +
-                            "0 to 20kA (system line voltage less than or equal to 46kA) and\r" +
-                            "20 to 50kA (system line voltage more than 46kA)\r" +
+                            "0 to 20kA (system line voltage less than or equal to 46kV) and\r" +
+                            "20 to 50kA (system line voltage more than 46kV)\r" +
                             "at the point where work is to be performed.",tbxCurrent);
         }
 
