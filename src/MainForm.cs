@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
@@ -74,15 +75,16 @@ namespace WindowsFormsApplication1
         {
             // TryParse leaves 0 for text that is empty or not numeric, so 0 here means both
             // "missing" and "typed zero". Parsing follows the current culture, so the decimal
-            // separator depends on the machine's settings.
+            // separator depends on the machine's settings. Group separators are not accepted,
+            // so "34,5" on a machine that uses a decimal point is refused, not read as 345.
             double V = 0;
-            double.TryParse(v, out V);
+            double.TryParse(v, NumberStyles.Float, CultureInfo.CurrentCulture, out V);
 
             double C = 0;
-            double.TryParse(c, out C);
+            double.TryParse(c, NumberStyles.Float, CultureInfo.CurrentCulture, out C);
 
             double D = 0;
-            double.TryParse(d, out D);
+            double.TryParse(d, NumberStyles.Float, CultureInfo.CurrentCulture, out D);
 
             // When all three inputs are 0 a single general message is shown instead of three
             // separate ones.
@@ -168,9 +170,9 @@ namespace WindowsFormsApplication1
             double System_Voltage, Fault_Current, Duration;
             // Inputs are parsed again because validation does not return the numbers. This is only
             // called after ValidateInputValues has accepted the same text.
-            double.TryParse(tbxVoltage.Text, out System_Voltage);
-            double.TryParse(tbxCurrent.Text, out Fault_Current);
-            double.TryParse(tbxDuration.Text, out Duration);
+            double.TryParse(tbxVoltage.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out System_Voltage);
+            double.TryParse(tbxCurrent.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out Fault_Current);
+            double.TryParse(tbxDuration.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out Duration);
 
                 //Calculate Gap and Working distance (user should witch between mm or inches
                 if (lblGapUnits.Text == "inches")

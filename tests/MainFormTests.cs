@@ -133,6 +133,7 @@ namespace WindowsFormsApplication1.Tests
         [Theory]
         [InlineData("", "", "", "Entry Data should be numeric values above zero")]
         [InlineData("abc", "25", "0.2", "The System Voltage should be numeric value")]
+        [InlineData("34,5", "10", "0.5", "The System Voltage should be numeric value")]
         [InlineData("0.5", "10", "0.2", "The System Voltage cannot be less than 1kV")]
         [InlineData("121.5", "25", "0.2", "The System Voltage not within allowed range")]
         [InlineData("150", "25", "0.2", "The System Voltage not within allowed range")]
