@@ -181,37 +181,27 @@ namespace WindowsFormsApplication1
                     // other text, including the default "mm", selects the metric branch. Only the
                     // gap label is checked, but it also chooses units for the work distance and
                     // the boundaries.
-                    int gapImperial = GapImperialCalcs(System_Voltage);
-                    lblGapResult.Text = gapImperial.ToString();
+                    lblGapResult.Text = GapImperialCalcs(System_Voltage).ToString();
 
-                    int workingDistanceImperial = WorkDistanceImperialCalcs(System_Voltage);
-                    lblWorkDistanceResult.Text = workingDistanceImperial.ToString();
+                    lblWorkDistanceResult.Text = WorkDistanceImperialCalcs(System_Voltage).ToString();
 
-                    int limitedImperial = LimitedApproachBoundaryImperial(System_Voltage);
-                    lblLimitedApproachBoundaryResult.Text = limitedImperial.ToString();
+                    lblLimitedApproachBoundaryResult.Text = LimitedApproachBoundaryImperial(System_Voltage).ToString();
 
-                    int restrictedImperial = RestrictedApproachBoundaryImperial(System_Voltage);
-                    lblRestrictedApproachBoundaryResult.Text = restrictedImperial.ToString();
+                    lblRestrictedApproachBoundaryResult.Text = RestrictedApproachBoundaryImperial(System_Voltage).ToString();
 
-                    int prohibiteImperial = ProhibitedApproachBoundaryImperial(System_Voltage);
-                    lblProhibitedApproachBoundaryResult.Text = prohibiteImperial.ToString();
+                    lblProhibitedApproachBoundaryResult.Text = ProhibitedApproachBoundaryImperial(System_Voltage).ToString();
                 }
                 else
                 {
-                    int gapMetric = GapMetricCalcs(System_Voltage);
-                    lblGapResult.Text = gapMetric.ToString();
+                    lblGapResult.Text = GapMetricCalcs(System_Voltage).ToString();
 
-                    int workingDistanceMetric = WorkDistanceMetricCalcs(System_Voltage);
-                    lblWorkDistanceResult.Text = workingDistanceMetric.ToString();
+                    lblWorkDistanceResult.Text = WorkDistanceMetricCalcs(System_Voltage).ToString();
 
-                    int limitedMetric = LimitedApproachBoundaryMetric(System_Voltage);
-                    lblLimitedApproachBoundaryResult.Text = limitedMetric.ToString();
+                    lblLimitedApproachBoundaryResult.Text = LimitedApproachBoundaryMetric(System_Voltage).ToString();
 
-                    int restrictedMetric = RestrictedApproachBoundaryMetric(System_Voltage);
-                    lblRestrictedApproachBoundaryResult.Text = restrictedMetric.ToString();
+                    lblRestrictedApproachBoundaryResult.Text = RestrictedApproachBoundaryMetric(System_Voltage).ToString();
 
-                    int prohibitedMetric = ProhibitedApproachBoundaryMetric(System_Voltage);
-                    lblProhibitedApproachBoundaryResult.Text = prohibitedMetric.ToString();
+                    lblProhibitedApproachBoundaryResult.Text = ProhibitedApproachBoundaryMetric(System_Voltage).ToString();
                 }
                 
                 //Calculate Energy, user can witch between Cal and Joules 
@@ -696,7 +686,6 @@ namespace WindowsFormsApplication1
             // steps, and the product with D is the incident energy. Currents outside a band's
             // steps, and voltages outside all bands, give 0.
             double Ecal = 0;
-            double Eresult = 0;
             if (V>=1 & V <=15)
             {
                 // For bands up to 46 kV the steps are 5, 10, 15 and 20 kA. The tests are
@@ -943,16 +932,14 @@ namespace WindowsFormsApplication1
             }
             else Ecal = 0;
             // Example: 138 kV, 25 kA, 0.2 s gives 33.5 × 0.2 = 6.7 cal/cm^2.
-            Eresult = Ecal * D;
-            return Eresult;
+            return Ecal * D;
         }
 
         private double EnergyJoulesCalcs(double V, double C, double D)
         {
             // Dividing by 0.24 scales cal/cm^2 by about 4.17. Example: 6.7 / 0.24 = 27.9. A 0 from
             // the calorie table stays 0, so "N/A" still shows.
-            double Ejoul = EnergyCaloriesCalcs(V, C, D) / 0.24;
-            return Ejoul;
+            return EnergyCaloriesCalcs(V, C, D) / 0.24;
         }
 
         /* =====================================PPE Level selection von Table================================================*/
@@ -1168,8 +1155,8 @@ namespace WindowsFormsApplication1
 
         private void unitsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form_Units Form_Units = new Form_Units(this);
-            Form_Units.Show();
+            Form_Units unitsForm = new Form_Units(this);
+            unitsForm.Show();
         }
 
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
